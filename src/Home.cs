@@ -204,7 +204,7 @@ namespace AutoclickerV2
             }
 
             lblCoords.Text = Main.Coords;
-            lblProcess.Text = Main.lblProcess;
+            lblProcess.Text = Main.ProcessName;
         }
 
         private void Home_Load(object sender, EventArgs e)

@@ -20,13 +20,13 @@ namespace AutoclickerV2.Autoclicker
         }
 
         /// <summary>
-        /// Licence, hotkey, event and coordinate labels are rewritten on every tick from MainForm
+        /// Licence, hotkey, event and coordinate labels are rewritten on every tick from Main
         /// and userSettings, so changes made elsewhere appear without any notification.
         /// </summary>
         private void tSettings_Tick(object sender, EventArgs e)
         {
-            lblNameLicence.Text = "License to: " + MainForm.licenseName;
-            lblPurchasedLicence.Text = "License purchased by: " + MainForm.licenseDays + " day's";
+            lblNameLicence.Text = "License to: " + Main.licenseName;
+            lblPurchasedLicence.Text = "License purchased by: " + Main.licenseDays + " day's";
             lblSerial.Text = "Serial: " + WK.Libraries.TrialMakerNS.TrialMaker.HardwareID;
 
             // None of these switches has a default, so a value outside the listed cases leaves the
@@ -56,9 +56,9 @@ namespace AutoclickerV2.Autoclicker
             }
 
             // Copied as is, so the placeholder text set in the designer is replaced by whatever
-            // MainForm.Coords holds, even if that is empty.
-            lblCoords.Text = MainForm.Coords;
-            lblProcess.Text = MainForm.ProcessName;
+            // Main.Coords holds, even if that is empty.
+            lblCoords.Text = Main.Coords;
+            lblProcess.Text = Main.ProcessName;
             lblTopMost.Text = $"TopMost: {userSettings.topMost}";
         }
 
@@ -92,8 +92,8 @@ namespace AutoclickerV2.Autoclicker
                     lblClicks.Visible = true;
 
                     lblInterval.Text = $"Type: Random";
-                    lblClicks.Text = $"Min > {userSettings.getMax}";
-                    lblSpeed.Text = $"Max > {userSettings.getMin}";
+                    lblClicks.Text = $"Min > {userSettings.getMin}";
+                    lblSpeed.Text = $"Max > {userSettings.getMax}";
                     break;
                 case 3:
                     lblSpeed.Visible = true;

@@ -242,7 +242,7 @@ namespace AutoclickerV2.Autoclicker
             this.lblStop = new System.Windows.Forms.Label();
             this.lblStart = new System.Windows.Forms.Label();
             this.btnSave = new AutoclickerV2.Class.customButtons();
-            this.cbType = new AutoclickerV2.Class.AGComboBox();
+            this.cbType = new AutoclickerV2.Class.customCombos();
             this.SuspendLayout();
             // 
             // txtTrigger
@@ -420,7 +420,7 @@ namespace AutoclickerV2.Autoclicker
 
 
 
-        private Class.AGComboBox cbType;
+        private Class.customCombos cbType;
         private Class.customButtons btnSave;
         private System.Windows.Forms.TextBox txtTrigger;
         private System.Windows.Forms.TextBox txtSetpoint;

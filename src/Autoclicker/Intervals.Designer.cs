@@ -23,7 +23,7 @@ namespace AutoclickerV2.Autoclicker
             this.lblMin = new System.Windows.Forms.Label();
             this.lblMax = new System.Windows.Forms.Label();
             this.lblSpeed = new System.Windows.Forms.Label();
-            this.cbIntervals = new AutoclickerV2.Class.AGComboBox();
+            this.cbIntervals = new AutoclickerV2.Class.customCombos();
             this.btnSave = new AutoclickerV2.Class.customButtons();
             ((System.ComponentModel.ISupportInitialize)(this.nMax)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nMin)).BeginInit();
@@ -199,7 +199,7 @@ namespace AutoclickerV2.Autoclicker
             this.PerformLayout();
         }
 
-        private AutoclickerV2.Class.AGComboBox cbIntervals;
+        private AutoclickerV2.Class.customCombos cbIntervals;
         private System.Windows.Forms.Label lblClicks;
         private System.Windows.Forms.NumericUpDown nMax;
         private System.Windows.Forms.NumericUpDown nMin;

@@ -158,33 +158,33 @@ namespace AutoclickerV2.Autoclicker
             {
                 getTypeClick = 0;
 
-                MainForm.getValueSpeed = Convert.ToInt32(nSpeed.Value);
+                Main.getValueSpeed = Convert.ToInt32(nSpeed.Value);
             }
             else if (cbIntervals.SelectedIndex == 1)
             {
                 getTypeClick = 1;
 
-                MainForm.getValueClicks = Convert.ToInt32(nClicks.Value);
+                Main.getValueClicks = Convert.ToInt32(nClicks.Value);
 
-                MainForm.getValueSpeed = Convert.ToInt32(nSpeed.Value);
+                Main.getValueSpeed = Convert.ToInt32(nSpeed.Value);
             }
             else if (cbIntervals.SelectedIndex == 2)
             {
                 getTypeClick = 2;
 
-                MainForm.getValueMin = Convert.ToInt32(nMax.Value);
+                Main.getValueMin = Convert.ToInt32(nMax.Value);
 
-                MainForm.getValueMax = Convert.ToInt32(nMin.Value);
+                Main.getValueMax = Convert.ToInt32(nMin.Value);
             }
             else if (cbIntervals.SelectedIndex == 3)
             {
                 getTypeClick = 3;
 
-                MainForm.getValueInterval = Convert.ToInt32(nSpeed.Value);
+                Main.getValueInterval = Convert.ToInt32(nSpeed.Value);
 
-                MainForm.getValueRandMin = Convert.ToInt32(nMax.Value);
+                Main.getValueRandMin = Convert.ToInt32(nMax.Value);
 
-                MainForm.getValueRandMax = Convert.ToInt32(nMin.Value);
+                Main.getValueRandMax = Convert.ToInt32(nMin.Value);
             }
 
             // This must mirror the choice made in Intervals_Load, or the speed field reloads from

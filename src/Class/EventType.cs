@@ -1,0 +1,8 @@
+namespace AutoclickerV2.Class
+{
+    public enum EventType
+    {
+        Single,
+        Double
+    }
+}
