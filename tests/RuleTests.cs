@@ -1,0 +1,114 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using AutoclickerV2.Class;
+using Xunit;
+using static AutoclickerV2.Tests.Ui;
+
+namespace AutoclickerV2.Tests
+{
+    /// <summary>
+    /// The rules that the jobs rest on: refusals, a first start without settings, and the combo's
+    /// layout of each mode.
+    /// </summary>
+    public class RuleTests : IDisposable
+    {
+        public RuleTests()
+        {
+            ForgetSettings();
+        }
+
+        public void Dispose()
+        {
+            CloseAlerts();
+        }
+
+        [Fact]
+        public void Intervals_refuses_a_max_not_above_min_and_the_alert_closes_itself()
+        {
+            using (Autoclicker.Intervals intervals = Open<Autoclicker.Intervals>())
+            {
+                Find<NumericUpDown>(intervals, "nMin").Value = 500;
+                Find<NumericUpDown>(intervals, "nMax").Value = 500;
+                Find<Button>(intervals, "btnSave").PerformClick();
+            }
+
+            Assert.False(File.Exists(SettingsFile));
+            frmAlert alert = Application.OpenForms.OfType<frmAlert>().Single();
+            Assert.StartsWith("Failed to save settings", alert.Controls[0].Text);
+            Assert.Equal(Color.DarkRed, alert.BackColor);
+            Pump(() => alert.IsDisposed, 5000);
+            Assert.True(alert.IsDisposed);
+        }
+
+        [Fact]
+        public void Hotkeys_refuses_a_key_that_is_already_used()
+        {
+            using (Autoclicker.Hotkeys hotkeys = Open<Autoclicker.Hotkeys>())
+            {
+                TextBox stop = Find<TextBox>(hotkeys, "txtStop");
+                Raise(Find<TextBox>(hotkeys, "txtClick"), "OnKeyDown", new KeyEventArgs(Keys.F5));
+                bool refused = false;
+                Timer closer = new Timer { Interval = 50 };
+                closer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                    {
+                        closer.Stop();
+                        refused = true;
+                        box.Close();
+                    }
+                };
+                closer.Start();
+                Raise(stop, "OnKeyDown", new KeyEventArgs(Keys.F5));
+                closer.Dispose();
+                Find<Button>(hotkeys, "btnSave").PerformClick();
+
+                Assert.True(refused);
+                Assert.Equal("<Not Set>", stop.Text);
+                Assert.Equal(Keys.None, userSettings.stopKey);
+            }
+        }
+
+        [Fact]
+        public void Without_a_settings_file_each_screen_opens_with_the_defaults()
+        {
+            using (Main main = Open<Main>())
+            using (Autoclicker.Intervals intervals = Open<Autoclicker.Intervals>())
+            using (Jumps jumps = Open<Jumps>())
+            using (Autoclicker.Hotkeys hotkeys = Open<Autoclicker.Hotkeys>())
+            using (Home oldHome = Open<Home>())
+            using (Intervals oldIntervals = Open<Intervals>())
+            {
+                Assert.Equal("Interval > 10000", Find<Label>(main, "lblClicks").Text);
+                Assert.Equal(0, Find<customCombos>(intervals, "cbIntervals").SelectedIndex);
+                Assert.Equal(10000, Find<NumericUpDown>(intervals, "nSpeed").Value);
+                Assert.Equal(130, Find<NumericUpDown>(jumps, "nDelay").Value);
+                Assert.False(Find<Panel>(jumps, "pGroup").Enabled);
+                Assert.Equal("<Not Set>", Find<TextBox>(hotkeys, "txtClick").Text);
+                Assert.Equal("Speed > 10000", Find<Label>(oldHome, "lblSpeed").Text);
+                Assert.Equal(1, Find<NumericUpDown>(oldIntervals, "nMin").Value);
+            }
+            Assert.False(File.Exists(SettingsFile));
+        }
+
+        [Fact]
+        public void Combo_index_set_from_code_lays_out_the_mode()
+        {
+            using (Autoclicker.Hotkeys hotkeys = Open<Autoclicker.Hotkeys>())
+            {
+                customCombos type = Find<customCombos>(hotkeys, "cbType");
+                type.SelectedIndex = 3;
+                Assert.True(Find<Label>(hotkeys, "lblTrigger").Visible);
+                Assert.Equal("Start", Find<Label>(hotkeys, "lblStart").Text);
+                Assert.Equal("Use new trigger", type.Texts);
+
+                type.SelectedIndex = 0;
+                Assert.False(Find<Label>(hotkeys, "lblStop").Visible);
+                Assert.Equal(new Point(34, 153), Find<Label>(hotkeys, "lblSetPoint").Location);
+            }
+        }
+    }
+}
