@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
@@ -10,7 +9,6 @@ namespace AutoclickerV2.Class
     /// The screens' combo box: the chosen text on the control's BackColor, a border in BorderColor
     /// and an arrow in IconColor. The list drops from a ComboBox that lies behind the text.
     /// </summary>
-    [DefaultEvent("OnSelectedIndexChanged")]
     public class customCombos : UserControl
     {
         private Color borderColor = Color.Black;
@@ -99,10 +97,8 @@ namespace AutoclickerV2.Class
             set { cmbList.DropDownStyle = value; }
         }
 
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public ComboBox.ObjectCollection Items => cmbList.Items;
 
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public int SelectedIndex
         {
             get { return cmbList.SelectedIndex; }

@@ -1,7 +1,6 @@
 namespace AutoclickerV2.Properties
 {
     using System.Drawing;
-    using System.Globalization;
     using System.Resources;
 
     /// <summary>
@@ -23,16 +22,14 @@ namespace AutoclickerV2.Properties
             }
         }
 
-        internal static CultureInfo Culture { get; set; }
+        internal static Bitmap ADMIN => (Bitmap)ResourceManager.GetObject("ADMIN");
 
-        internal static Bitmap ADMIN => (Bitmap)ResourceManager.GetObject("ADMIN", Culture);
+        internal static Bitmap Fennotro => (Bitmap)ResourceManager.GetObject("Fennotro");
 
-        internal static Bitmap Fennotro => (Bitmap)ResourceManager.GetObject("Fennotro", Culture);
+        internal static Bitmap close => (Bitmap)ResourceManager.GetObject("close");
 
-        internal static Bitmap close => (Bitmap)ResourceManager.GetObject("close", Culture);
+        internal static Bitmap minimize => (Bitmap)ResourceManager.GetObject("minimize");
 
-        internal static Bitmap minimize => (Bitmap)ResourceManager.GetObject("minimize", Culture);
-
-        internal static Bitmap arroba_bg => (Bitmap)ResourceManager.GetObject("arroba_bg", Culture);
+        internal static Bitmap arroba_bg => (Bitmap)ResourceManager.GetObject("arroba_bg");
     }
 }
