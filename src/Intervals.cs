@@ -153,6 +153,16 @@ namespace AutoclickerV2
 
         private void btnSave_Click(object sender, EventArgs e)
         {
+            lblMessage.Visible = true;
+            // The max > min rule is checked in every mode, before any value is handed to Main and
+            // userSettings; e.g. min 500 and max 500 blocks the save in speed-only mode too.
+            if (nMax.Value <= nMin.Value)
+            {
+                lblMessage.ForeColor = Color.Red;
+                lblMessage.Text = "Failed to save settings, please try again.";
+                return;
+            }
+
             //Just speed
             if (cbIntervals.SelectedIndex == 0)
             {
@@ -181,8 +191,7 @@ namespace AutoclickerV2
                 //Random and multi clicks
                 getTypeClick = 3;
 
-                // nClicks is hidden in this mode, so this passes on whatever value it last held.
-                Main.getValueClicks = Convert.ToInt32(nClicks.Value);
+                Main.getValueSpeed = Convert.ToInt32(nSpeed.Value);
                 Main.getValueMax = Convert.ToInt32(nMax.Value);
                 Main.getValueMin = Convert.ToInt32(nMin.Value);
             }
@@ -195,23 +204,11 @@ namespace AutoclickerV2
             userSettings.getTypeInterval = getTypeClick;
             try
             {
-                lblMessage.Visible = true;
-                // The max > min rule is checked in every mode; e.g. min 500 and max 500 blocks the
-                // file save in speed-only mode too, though the values above were already handed to
-                // Main and userSettings.
-                if (nMax.Value <= nMin.Value)
-                {
-                    lblMessage.ForeColor = Color.Red;
-                    lblMessage.Text = "Failed to save settings, please try again.";
-                }
-                else
-                {
-                    lblMessage.ForeColor = Color.Green;
-                    lblMessage.Text = "Interval settings saved successfully.";
-                    // Only this branch writes to disk; an exception from SaveConfig goes to the
-                    // catch after the success text was set, replacing it with the failure text.
-                    userSettings.SaveConfig();
-                }
+                lblMessage.ForeColor = Color.Green;
+                lblMessage.Text = "Interval settings saved successfully.";
+                // An exception from SaveConfig goes to the catch after the success text was set,
+                // replacing it with the failure text.
+                userSettings.SaveConfig();
             }
             catch (Exception)
             {

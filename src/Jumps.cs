@@ -419,8 +419,7 @@ namespace AutoclickerV2
         }
 
         /// <summary>
-        /// Re-syncs the panel with the checkbox, then saves. Save errors are swallowed, so a failed
-        /// save looks the same as a good one.
+        /// Re-syncs the panel with the checkbox, then saves. A failed save shows an error alert.
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
@@ -444,10 +443,9 @@ namespace AutoclickerV2
                 userSettings.SaveConfig();
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
-               
+                new frmAlert().showAlert("Error: " + ex.Message, frmAlert.enmType.Error);
             }
    
         }

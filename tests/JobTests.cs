@@ -112,6 +112,7 @@ namespace AutoclickerV2.Tests
             }
             Assert.Equal("Saved configuration.", Application.OpenForms.OfType<frmAlert>().Single().Controls[0].Text);
             Assert.Contains("getTypeInterval=2", File.ReadAllLines(SettingsFile));
+            Assert.Equal((5, 500), (Main.getValueMin, Main.getValueMax));
 
             ForgetSettings(deleteFile: false);
             using (Autoclicker.Intervals intervals = Open<Autoclicker.Intervals>())
@@ -120,6 +121,18 @@ namespace AutoclickerV2.Tests
                 Assert.Equal(300, Find<NumericUpDown>(intervals, "nSpeed").Value);
                 Assert.Equal(5, Find<NumericUpDown>(intervals, "nMin").Value);
                 Assert.Equal(500, Find<NumericUpDown>(intervals, "nMax").Value);
+
+                Find<customCombos>(intervals, "cbIntervals").SelectedIndex = 3;
+                Find<Button>(intervals, "btnSave").PerformClick();
+                Assert.Equal((300, 5, 500), (Main.getValueInterval, Main.getValueRandMin, Main.getValueRandMax));
+            }
+
+            using (Intervals oldIntervals = Open<Intervals>())
+            {
+                Find<customCombos>(oldIntervals, "cbIntervals").SelectedIndex = 3;
+                Find<NumericUpDown>(oldIntervals, "nSpeed").Value = 45;
+                Find<Button>(oldIntervals, "btnSave").PerformClick();
+                Assert.Equal(45, Main.getValueSpeed);
             }
         }
 
@@ -169,6 +182,7 @@ namespace AutoclickerV2.Tests
             {
                 Find<customCombos>(hotkeys, "cbType").SelectedIndex = 3;
                 Raise(Find<TextBox>(hotkeys, "txtClick"), "OnKeyDown", new KeyEventArgs(Keys.F5));
+                Raise(Find<TextBox>(hotkeys, "txtClick"), "OnKeyDown", new KeyEventArgs(Keys.ShiftKey | Keys.Shift));
                 Raise(Find<TextBox>(hotkeys, "txtStop"), "OnKeyDown", new KeyEventArgs(Keys.F6));
                 Raise(Find<TextBox>(hotkeys, "txtTrigger"), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
                 Find<Button>(hotkeys, "btnSave").PerformClick();
@@ -179,6 +193,7 @@ namespace AutoclickerV2.Tests
             {
                 Assert.Equal(3, Find<customCombos>(hotkeys, "cbType").SelectedIndex);
                 Assert.Equal("F5", Find<TextBox>(hotkeys, "txtClick").Text);
+                Assert.Equal(Keys.F5, userSettings.startKey);
                 Assert.Equal("F6", Find<TextBox>(hotkeys, "txtStop").Text);
                 Assert.Equal("LButton", Find<TextBox>(hotkeys, "txtTrigger").Text);
                 Assert.Equal("<Not Set>", Find<TextBox>(hotkeys, "txtSetpoint").Text);

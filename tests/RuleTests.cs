@@ -35,12 +35,21 @@ namespace AutoclickerV2.Tests
                 Find<Button>(intervals, "btnSave").PerformClick();
             }
 
-            Assert.False(File.Exists(SettingsFile));
             frmAlert alert = Application.OpenForms.OfType<frmAlert>().Single();
             Assert.StartsWith("Failed to save settings", alert.Controls[0].Text);
             Assert.Equal(Color.DarkRed, alert.BackColor);
             Pump(() => alert.IsDisposed, 5000);
             Assert.True(alert.IsDisposed);
+
+            using (Intervals oldIntervals = Open<Intervals>())
+            {
+                Find<NumericUpDown>(oldIntervals, "nMin").Value = 500;
+                Find<NumericUpDown>(oldIntervals, "nMax").Value = 500;
+                Find<Button>(oldIntervals, "btnSave").PerformClick();
+                Assert.Equal(Color.Red, Find<Label>(oldIntervals, "lblMessage").ForeColor);
+            }
+            Assert.False(File.Exists(SettingsFile));
+            Assert.Equal((1, 10000), (userSettings.getMin, userSettings.getMax));
         }
 
         [Fact]

@@ -15,11 +15,11 @@ namespace AutoclickerV2.Autoclicker
         public static int getTypeHotkey;
         private Keys ShowKeys(TextBox obj, KeyEventArgs e)
         {
-            // A lone Shift, Ctrl or Alt press (key values 16, 17 and 18) arrives with its own
-            // modifier flag set, so it is ignored and the caller stores Keys.None while the box
-            // keeps its old text.
-            if ((int)e.Modifiers > 0 && (e.KeyValue == 16 || e.KeyValue == 17 || e.KeyValue == 18))
-                return Keys.None;
+            // A lone Shift, Ctrl or Alt press (key codes 16, 17 and 18) arrives with its own
+            // modifier flag set, so it is ignored: the box keeps its old text and the caller keeps
+            // the key stored for that box.
+            if ((int)e.Modifiers > 0 && ((int)e.KeyCode == 16 || (int)e.KeyCode == 17 || (int)e.KeyCode == 18))
+                return obj == txtClick ? startKey : obj == txtStop ? stopKey : obj == txtTrigger ? triggerKey : setpointKey;
 
             // KeyCode 0 means no key is assigned, which happens when a saved key is Keys.None at
             // load time.

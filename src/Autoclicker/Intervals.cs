@@ -154,6 +154,14 @@ namespace AutoclickerV2.Autoclicker
 
         private void btnSave_Click(object sender, EventArgs e)
         {
+            // The range check runs in every mode, before any value is handed on. For example, min
+            // 500 and max 500 is refused even in mode 0, while the defaults of 1 and 10000 pass.
+            if (nMax.Value <= nMin.Value)
+            {
+                Alert("Failed to save settings, please try again.\nYou can't use a low number in the max range. Please try another", frmAlert.enmType.Error);
+                return;
+            }
+
             if (cbIntervals.SelectedIndex == 0)
             {
                 getTypeClick = 0;
@@ -172,9 +180,9 @@ namespace AutoclickerV2.Autoclicker
             {
                 getTypeClick = 2;
 
-                Main.getValueMin = Convert.ToInt32(nMax.Value);
+                Main.getValueMin = Convert.ToInt32(nMin.Value);
 
-                Main.getValueMax = Convert.ToInt32(nMin.Value);
+                Main.getValueMax = Convert.ToInt32(nMax.Value);
             }
             else if (cbIntervals.SelectedIndex == 3)
             {
@@ -182,9 +190,9 @@ namespace AutoclickerV2.Autoclicker
 
                 Main.getValueInterval = Convert.ToInt32(nSpeed.Value);
 
-                Main.getValueRandMin = Convert.ToInt32(nMax.Value);
+                Main.getValueRandMin = Convert.ToInt32(nMin.Value);
 
-                Main.getValueRandMax = Convert.ToInt32(nMin.Value);
+                Main.getValueRandMax = Convert.ToInt32(nMax.Value);
             }
 
             // This must mirror the choice made in Intervals_Load, or the speed field reloads from
@@ -212,17 +220,8 @@ namespace AutoclickerV2.Autoclicker
 
             try
             {
-                // The range check runs in every mode. For example, min 500 and max 500 is refused
-                // even in mode 0, while the defaults of 1 and 10000 pass.
-                if (nMax.Value <= nMin.Value)
-                {
-                    Alert("Failed to save settings, please try again.\nYou can't use a low number in the max range. Please try another", frmAlert.enmType.Error);
-                }
-                else
-                {
-                    Alert("Saved configuration.", frmAlert.enmType.Success);
-                    userSettings.SaveConfig();
-                }
+                Alert("Saved configuration.", frmAlert.enmType.Success);
+                userSettings.SaveConfig();
             }
             catch (Exception ex)
             {
