@@ -8,8 +8,6 @@ namespace AutoclickerV2
         [STAThread]
         static void Main()
         {
-            Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new Loading());
         }
     }
