@@ -154,9 +154,9 @@ namespace AutoclickerV2
         private void btnSave_Click(object sender, EventArgs e)
         {
             lblMessage.Visible = true;
-            // The max > min rule is checked in every mode, before any value is handed to Main and
-            // userSettings; e.g. min 500 and max 500 blocks the save in speed-only mode too.
-            if (nMax.Value <= nMin.Value)
+            // The max > min rule is checked in the random modes 2 and 3, which use min and max,
+            // before any value is handed to Main and userSettings.
+            if (cbIntervals.SelectedIndex >= 2 && nMax.Value <= nMin.Value)
             {
                 lblMessage.ForeColor = Color.Red;
                 lblMessage.Text = "Failed to save settings, please try again.";

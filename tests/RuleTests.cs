@@ -26,10 +26,11 @@ namespace AutoclickerV2.Tests
         }
 
         [Fact]
-        public void Intervals_refuses_a_max_not_above_min_and_the_alert_closes_itself()
+        public void Intervals_refuses_a_max_not_above_min_in_random_mode_and_the_alert_closes_itself()
         {
             using (Autoclicker.Intervals intervals = Open<Autoclicker.Intervals>())
             {
+                Find<customCombos>(intervals, "cbIntervals").SelectedIndex = 2;
                 Find<NumericUpDown>(intervals, "nMin").Value = 500;
                 Find<NumericUpDown>(intervals, "nMax").Value = 500;
                 Find<Button>(intervals, "btnSave").PerformClick();
@@ -43,13 +44,45 @@ namespace AutoclickerV2.Tests
 
             using (Intervals oldIntervals = Open<Intervals>())
             {
+                Find<customCombos>(oldIntervals, "cbIntervals").SelectedIndex = 2;
                 Find<NumericUpDown>(oldIntervals, "nMin").Value = 500;
                 Find<NumericUpDown>(oldIntervals, "nMax").Value = 500;
                 Find<Button>(oldIntervals, "btnSave").PerformClick();
                 Assert.Equal(Color.Red, Find<Label>(oldIntervals, "lblMessage").ForeColor);
+                Assert.False(File.Exists(SettingsFile));
+                Assert.Equal((1, 10000), (userSettings.getMin, userSettings.getMax));
+
+                // Speed-only mode hides min and max, so they don't stop its save.
+                Find<customCombos>(oldIntervals, "cbIntervals").SelectedIndex = 0;
+                Find<Button>(oldIntervals, "btnSave").PerformClick();
+                Assert.Equal(Color.Green, Find<Label>(oldIntervals, "lblMessage").ForeColor);
             }
-            Assert.False(File.Exists(SettingsFile));
-            Assert.Equal((1, 10000), (userSettings.getMin, userSettings.getMax));
+            using (Autoclicker.Intervals intervals = Open<Autoclicker.Intervals>())
+            {
+                Find<customCombos>(intervals, "cbIntervals").SelectedIndex = 0;
+                Find<Button>(intervals, "btnSave").PerformClick();
+            }
+            Assert.Equal("Saved configuration.", Application.OpenForms.OfType<frmAlert>().Single().Controls[0].Text);
+        }
+
+        [Fact]
+        public void A_save_that_cannot_write_shows_only_the_error()
+        {
+            using (Autoclicker.Hotkeys hotkeys = Open<Autoclicker.Hotkeys>())
+            using (Autoclicker.Intervals intervals = Open<Autoclicker.Intervals>())
+            {
+                Directory.CreateDirectory(SettingsFile);
+                try
+                {
+                    Find<Button>(hotkeys, "btnSave").PerformClick();
+                    Find<Button>(intervals, "btnSave").PerformClick();
+                }
+                finally
+                {
+                    Directory.Delete(SettingsFile);
+                }
+            }
+            Assert.Equal(new[] { Color.DarkRed, Color.DarkRed }, Application.OpenForms.OfType<frmAlert>().Select(alert => alert.BackColor));
         }
 
         [Fact]
@@ -58,7 +91,7 @@ namespace AutoclickerV2.Tests
             using (Autoclicker.Hotkeys hotkeys = Open<Autoclicker.Hotkeys>())
             {
                 TextBox stop = Find<TextBox>(hotkeys, "txtStop");
-                Raise(Find<TextBox>(hotkeys, "txtClick"), "OnKeyDown", new KeyEventArgs(Keys.F5));
+                Raise(Find<TextBox>(hotkeys, "txtClick"), "OnKeyDown", new KeyEventArgs(Keys.F5 | Keys.Control));
                 bool refused = false;
                 Timer closer = new Timer { Interval = 50 };
                 closer.Tick += (s, e) =>
@@ -71,7 +104,7 @@ namespace AutoclickerV2.Tests
                     }
                 };
                 closer.Start();
-                Raise(stop, "OnKeyDown", new KeyEventArgs(Keys.F5));
+                Raise(stop, "OnKeyDown", new KeyEventArgs(Keys.F5 | Keys.Control));
                 closer.Dispose();
                 Find<Button>(hotkeys, "btnSave").PerformClick();
 

@@ -132,9 +132,9 @@ namespace AutoclickerV2.Autoclicker
 
         private void txtStop_KeyDown(object sender, KeyEventArgs e)
         {
-            // The check compares KeyCode against stored keys, which may hold KeyData, so a stored
-            // key with modifiers does not match a bare key.
-            if (e.KeyCode == startKey || e.KeyCode == setpointKey)
+            // The stored keys may hold KeyData, so only their key code is compared: Ctrl+F5 matches
+            // a stored F5 or Ctrl+F5.
+            if (e.KeyCode == (startKey & Keys.KeyCode) || e.KeyCode == (setpointKey & Keys.KeyCode))
             {
                 MessageBox.Show("This key is already used!");
                 return;
@@ -144,7 +144,7 @@ namespace AutoclickerV2.Autoclicker
 
         private void txtSetpoint_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == startKey || e.KeyCode == stopKey)
+            if (e.KeyCode == (startKey & Keys.KeyCode) || e.KeyCode == (stopKey & Keys.KeyCode))
             {
                 MessageBox.Show("This key is already used!");
                 return;
@@ -155,7 +155,7 @@ namespace AutoclickerV2.Autoclicker
         private void txtTrigger_KeyDown(object sender, KeyEventArgs e)
         {
             // The trigger must differ from all three other keys.
-            if (e.KeyCode == startKey || e.KeyCode == stopKey || e.KeyCode == setpointKey)
+            if (e.KeyCode == (startKey & Keys.KeyCode) || e.KeyCode == (stopKey & Keys.KeyCode) || e.KeyCode == (setpointKey & Keys.KeyCode))
             {
                 MessageBox.Show("This key is already used!");
                 return;
@@ -201,10 +201,10 @@ namespace AutoclickerV2.Autoclicker
             userSettings.getHotkeyType = Convert.ToInt32(cbType.SelectedIndex);
             try
             {
-                // The success popup is shown before SaveConfig runs. If SaveConfig throws, an
-                // error popup follows it.
-                Alert("Saved configuration.", frmAlert.enmType.Success);
+                // The success popup is shown only after SaveConfig returns. If SaveConfig throws,
+                // only the error popup shows.
                 userSettings.SaveConfig();
+                Alert("Saved configuration.", frmAlert.enmType.Success);
             }
             catch (Exception x)
             {

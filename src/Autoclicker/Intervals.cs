@@ -154,9 +154,9 @@ namespace AutoclickerV2.Autoclicker
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            // The range check runs in every mode, before any value is handed on. For example, min
-            // 500 and max 500 is refused even in mode 0, while the defaults of 1 and 10000 pass.
-            if (nMax.Value <= nMin.Value)
+            // The range check runs in the random modes 2 and 3, which use min and max, before any
+            // value is handed on. The hidden min and max of modes 0 and 1 are not checked.
+            if (cbIntervals.SelectedIndex >= 2 && nMax.Value <= nMin.Value)
             {
                 Alert("Failed to save settings, please try again.\nYou can't use a low number in the max range. Please try another", frmAlert.enmType.Error);
                 return;
@@ -220,8 +220,8 @@ namespace AutoclickerV2.Autoclicker
 
             try
             {
-                Alert("Saved configuration.", frmAlert.enmType.Success);
                 userSettings.SaveConfig();
+                Alert("Saved configuration.", frmAlert.enmType.Success);
             }
             catch (Exception ex)
             {
