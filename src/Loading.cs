@@ -16,7 +16,7 @@ namespace AutoclickerV2
         public static Form fm;
         public static bool getStatus;
         private Label lblConnect;
-        private Panel pHeart;
+        private Panel pHeader;
         private PictureBox pClose;
         private PictureBox pMinimize;
         private PictureBox pIcon;
@@ -107,13 +107,13 @@ namespace AutoclickerV2
             components = new Container();
             ComponentResourceManager resources = new ComponentResourceManager(typeof(Loading));
             lblConnect = new Label();
-            pHeart = new Panel();
+            pHeader = new Panel();
             pClose = new PictureBox();
             pMinimize = new PictureBox();
             pIcon = new PictureBox();
             lblTitle = new Label();
             tGetting = new Timer(components);
-            pHeart.SuspendLayout();
+            pHeader.SuspendLayout();
             ((ISupportInitialize)pClose).BeginInit();
             ((ISupportInitialize)pMinimize).BeginInit();
             ((ISupportInitialize)pIcon).BeginInit();
@@ -130,19 +130,19 @@ namespace AutoclickerV2
             lblConnect.TabIndex = 8;
             lblConnect.Text = "Looking for connection..";
             // 
-            // pHeart
+            // pHeader
             // 
-            pHeart.BackColor = Color.Gold;
-            pHeart.Controls.Add(pClose);
-            pHeart.Controls.Add(pMinimize);
-            pHeart.Controls.Add(pIcon);
-            pHeart.Controls.Add(lblTitle);
-            pHeart.Dock = DockStyle.Top;
-            pHeart.Location = new Point(0, 0);
-            pHeart.Name = "pHeart";
-            pHeart.Size = new Size(246, 35);
-            pHeart.TabIndex = 7;
-            pHeart.MouseDown += Loading_MouseDown;
+            pHeader.BackColor = Color.Gold;
+            pHeader.Controls.Add(pClose);
+            pHeader.Controls.Add(pMinimize);
+            pHeader.Controls.Add(pIcon);
+            pHeader.Controls.Add(lblTitle);
+            pHeader.Dock = DockStyle.Top;
+            pHeader.Location = new Point(0, 0);
+            pHeader.Name = "pHeader";
+            pHeader.Size = new Size(246, 35);
+            pHeader.TabIndex = 7;
+            pHeader.MouseDown += Loading_MouseDown;
             // 
             // pClose
             // 
@@ -207,7 +207,7 @@ namespace AutoclickerV2
             BackColor = Color.Black;
             ClientSize = new Size(246, 84);
             Controls.Add(lblConnect);
-            Controls.Add(pHeart);
+            Controls.Add(pHeader);
             Icon = (Icon)resources.GetObject("$this.Icon");
             Name = "Loading";
             StartPosition = FormStartPosition.CenterScreen;
@@ -215,8 +215,8 @@ namespace AutoclickerV2
             TopMost = true;
             Load += Loading_Load;
             MouseDown += Loading_MouseDown;
-            pHeart.ResumeLayout(false);
-            pHeart.PerformLayout();
+            pHeader.ResumeLayout(false);
+            pHeader.PerformLayout();
             ((ISupportInitialize)pClose).EndInit();
             ((ISupportInitialize)pMinimize).EndInit();
             ((ISupportInitialize)pIcon).EndInit();

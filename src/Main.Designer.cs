@@ -16,7 +16,7 @@ namespace AutoclickerV2
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.pHeart = new System.Windows.Forms.Panel();
+            this.pHeader = new System.Windows.Forms.Panel();
             this.pClose = new System.Windows.Forms.PictureBox();
             this.pMinimize = new System.Windows.Forms.PictureBox();
             this.pIcon = new System.Windows.Forms.PictureBox();
@@ -27,25 +27,25 @@ namespace AutoclickerV2
             this.btnHotkeys = new AutoclickerV2.Class.customButtons();
             this.pContainer = new System.Windows.Forms.Panel();
             this.tState = new System.Windows.Forms.Timer(this.components);
-            this.pHeart.SuspendLayout();
+            this.pHeader.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pClose)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pMinimize)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pIcon)).BeginInit();
             this.SuspendLayout();
             // 
-            // pHeart
+            // pHeader
             // 
-            this.pHeart.BackColor = System.Drawing.Color.Gold;
-            this.pHeart.Controls.Add(this.pClose);
-            this.pHeart.Controls.Add(this.pMinimize);
-            this.pHeart.Controls.Add(this.pIcon);
-            this.pHeart.Controls.Add(this.lblTitle);
-            this.pHeart.Dock = System.Windows.Forms.DockStyle.Top;
-            this.pHeart.Location = new System.Drawing.Point(0, 0);
-            this.pHeart.Name = "pHeart";
-            this.pHeart.Size = new System.Drawing.Size(356, 35);
-            this.pHeart.TabIndex = 0;
-            this.pHeart.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Main_MouseDown);
+            this.pHeader.BackColor = System.Drawing.Color.Gold;
+            this.pHeader.Controls.Add(this.pClose);
+            this.pHeader.Controls.Add(this.pMinimize);
+            this.pHeader.Controls.Add(this.pIcon);
+            this.pHeader.Controls.Add(this.lblTitle);
+            this.pHeader.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pHeader.Location = new System.Drawing.Point(0, 0);
+            this.pHeader.Name = "pHeader";
+            this.pHeader.Size = new System.Drawing.Size(356, 35);
+            this.pHeader.TabIndex = 0;
+            this.pHeader.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Main_MouseDown);
             // 
             // pClose
             // 
@@ -184,21 +184,21 @@ namespace AutoclickerV2
             this.Controls.Add(this.btnIntervals);
             this.Controls.Add(this.btnJumps);
             this.Controls.Add(this.btnHotkeys);
-            this.Controls.Add(this.pHeart);
+            this.Controls.Add(this.pHeader);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "Main";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Autoclicker V2";
             this.Load += new System.EventHandler(this.Main_Load);
-            this.pHeart.ResumeLayout(false);
-            this.pHeart.PerformLayout();
+            this.pHeader.ResumeLayout(false);
+            this.pHeader.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pClose)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pMinimize)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pIcon)).EndInit();
             this.ResumeLayout(false);
         }
 
-        private System.Windows.Forms.Panel pHeart;
+        private System.Windows.Forms.Panel pHeader;
         private System.Windows.Forms.PictureBox pClose;
         private System.Windows.Forms.PictureBox pMinimize;
         private System.Windows.Forms.PictureBox pIcon;
