@@ -30,7 +30,7 @@ namespace AutoclickerV2
         private NumericUpDown nDelay;
         private Label label3;
         private Button btnRecord;
-        private CheckBox tCheched;
+        private CheckBox chkUseJumps;
         private Label label4;
         public static System.Windows.Forms.Form fm;
         private Class.customCombos cbSelectJumps;
@@ -110,12 +110,12 @@ namespace AutoclickerV2
             if (Convert.ToInt32(userSettings.Jumpers) == 0)
             {
 
-                tCheched.Checked = false;
+                chkUseJumps.Checked = false;
 
             }
             else
             {
-                tCheched.Checked = true;
+                chkUseJumps.Checked = true;
             }
 
             cbSelectJumps.SelectedIndex = userSettings.selectTypeJump;
@@ -131,7 +131,7 @@ namespace AutoclickerV2
             nDelay = new NumericUpDown();
             label3 = new Label();
             btnRecord = new Button();
-            tCheched = new CheckBox();
+            chkUseJumps = new CheckBox();
             label4 = new Label();
             cbSelectJumps = new Class.customCombos();
             timer1 = new System.Windows.Forms.Timer(components);
@@ -229,15 +229,15 @@ namespace AutoclickerV2
             btnRecord.MouseUp += btnRecord_MouseUp;
 
             // 
-            // tCheched
+            // chkUseJumps
             // 
-            tCheched.AutoSize = true;
-            tCheched.Location = new Point(218, 20);
-            tCheched.Name = "tCheched";
-            tCheched.Size = new Size(15, 14);
-            tCheched.TabIndex = 105;
-            tCheched.UseVisualStyleBackColor = true;
-            tCheched.CheckedChanged += tCheched_CheckedChanged;
+            chkUseJumps.AutoSize = true;
+            chkUseJumps.Location = new Point(218, 20);
+            chkUseJumps.Name = "chkUseJumps";
+            chkUseJumps.Size = new Size(15, 14);
+            chkUseJumps.TabIndex = 105;
+            chkUseJumps.UseVisualStyleBackColor = true;
+            chkUseJumps.CheckedChanged += chkUseJumps_CheckedChanged;
 
             // 
             // label4
@@ -306,7 +306,7 @@ namespace AutoclickerV2
             this.Controls.Add(btnSave);
 
             this.Controls.Add(pGroup);
-            this.Controls.Add(tCheched);
+            this.Controls.Add(chkUseJumps);
             this.Controls.Add(label4);
             this.FormBorderStyle = FormBorderStyle.None;
             this.Name = "Jumps";
@@ -423,7 +423,7 @@ namespace AutoclickerV2
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
-            if (tCheched.Checked)
+            if (chkUseJumps.Checked)
             {
                 userSettings.Jumpers  = true;
                 pGroup.Enabled = true;
@@ -450,9 +450,9 @@ namespace AutoclickerV2
    
         }
 
-        private void tCheched_CheckedChanged(object sender, EventArgs e)
+        private void chkUseJumps_CheckedChanged(object sender, EventArgs e)
         {
-            if (tCheched.Checked)
+            if (chkUseJumps.Checked)
             {
                 pGroup.Enabled = true;
             }

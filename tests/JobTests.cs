@@ -142,7 +142,7 @@ namespace AutoclickerV2.Tests
             Main.cleanCoords();
             using (Jumps jumps = Open<Jumps>())
             {
-                Find<CheckBox>(jumps, "tCheched").Checked = true;
+                Find<CheckBox>(jumps, "chkUseJumps").Checked = true;
                 Label title = Find<Label>(jumps, "label4");
                 Point origin = title.PointToScreen(Point.Empty);
                 Cursor.Position = new Point(origin.X + 7, origin.Y + 5);
@@ -169,7 +169,7 @@ namespace AutoclickerV2.Tests
             ForgetSettings(deleteFile: false);
             using (Jumps jumps = Open<Jumps>())
             {
-                Assert.True(Find<CheckBox>(jumps, "tCheched").Checked);
+                Assert.True(Find<CheckBox>(jumps, "chkUseJumps").Checked);
                 Assert.Equal(1, Find<customCombos>(jumps, "cbSelectJumps").SelectedIndex);
                 Assert.Equal(200, Find<NumericUpDown>(jumps, "nDelay").Value);
             }
