@@ -15,17 +15,14 @@ namespace AutoclickerV2.Autoclicker
         public static int getTypeHotkey;
         private Keys ShowKeys(TextBox obj, KeyEventArgs e)
         {
-            // A lone Shift, Ctrl or Alt press (key codes 16, 17 and 18) arrives with its own
-            // modifier flag set, so it is ignored: the box keeps its old text and the caller keeps
-            // the key stored for that box.
-            if ((int)e.Modifiers > 0 && ((int)e.KeyCode == 16 || (int)e.KeyCode == 17 || (int)e.KeyCode == 18))
+            // A lone Shift, Ctrl or Alt press arrives with its own modifier flag set, so it is
+            // ignored: the box keeps its old text and the caller keeps the key stored for that box.
+            if (e.Modifiers != Keys.None && (e.KeyCode == Keys.ShiftKey || e.KeyCode == Keys.ControlKey || e.KeyCode == Keys.Menu))
                 return obj == txtClick ? startKey : obj == txtStop ? stopKey : obj == txtTrigger ? triggerKey : setpointKey;
 
-            // KeyCode 0 means no key is assigned, which happens when a saved key is Keys.None at
+            // Keys.None means no key is assigned, which happens when a saved key is Keys.None at
             // load time.
-            String s = (int)e.KeyCode == 0 ? "<Not Set>" : e.KeyCode.ToString();
-
-            obj.Text = s;
+            obj.Text = e.KeyCode == Keys.None ? "<Not Set>" : e.KeyCode.ToString();
 
             // The stored value is KeyData, which keeps modifier flags. Ctrl+F1 is stored with the
             // Control flag but shown as just "F1".
@@ -169,8 +166,7 @@ namespace AutoclickerV2.Autoclicker
         /// </summary>
         private void txtTrigger_MouseDown(object sender, MouseEventArgs e)
         {
-            KeyEventArgs KeyData = new KeyEventArgs(Keys.LButton);
-            triggerKey = ShowKeys(txtTrigger, KeyData);
+            triggerKey = ShowKeys(txtTrigger, new KeyEventArgs(Keys.LButton));
         }
 
         //=========================================================================
@@ -198,7 +194,7 @@ namespace AutoclickerV2.Autoclicker
             userSettings.triggerKey = triggerKey;
             userSettings.setpointKey = setpointKey;
             // The combo box index is saved as the mode number 0 to 3, in the order of its items.
-            userSettings.getHotkeyType = Convert.ToInt32(cbType.SelectedIndex);
+            userSettings.getHotkeyType = cbType.SelectedIndex;
             try
             {
                 // The success popup is shown only after SaveConfig returns. If SaveConfig throws,
