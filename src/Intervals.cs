@@ -57,7 +57,7 @@ namespace AutoclickerV2
 
             // Assigning SelectedIndex raises OnSelectedIndexChanged, which shows and places the
             // controls for the loaded mode.
-            cbIntervals.SelectedIndex = Convert.ToInt32(userSettings.getTypeInterval);
+            cbIntervals.SelectedIndex = userSettings.getTypeInterval;
             // NumericUpDown throws if a stored value falls outside its Minimum..Maximum (1..50 for
             // clicks, 1..10000 for the rest).
             nClicks.Value = userSettings.getValueClicks;

@@ -103,7 +103,7 @@ namespace AutoclickerV2
 
             // Throws if the stored delay is outside nDelay's Minimum (130) and Maximum, so a bad
             // saved value stops the rest of the load.
-            nDelay.Value = (decimal)userSettings.delayJumps;
+            nDelay.Value = userSettings.delayJumps;
 
             // Setting Checked raises CheckedChanged, which is what enables pGroup on load when
             // jumps are on.
@@ -387,7 +387,7 @@ namespace AutoclickerV2
 
             if (!hwnd.Equals(IntPtr.Zero))
 
-                Result = ((GetWindowText(hwnd, text, text.Capacity) == 0) ? new Win32Exception(Marshal.GetLastWin32Error()).Message.ToString() : text.ToString());
+                Result = ((GetWindowText(hwnd, text, text.Capacity) == 0) ? new Win32Exception(Marshal.GetLastWin32Error()).Message : text.ToString());
 
             return Result;
         }
@@ -401,8 +401,8 @@ namespace AutoclickerV2
         {
             if (!_run)
             {
-                string Hand1 = Convert.ToString((int)GetForegroundWindow()); //janela atual onde trabalhamos.
-                if (Convert.ToDouble(Hand1) == 0)
+                IntPtr foregroundWindow = GetForegroundWindow(); //janela atual onde trabalhamos.
+                if (foregroundWindow == IntPtr.Zero)
                 {
                     return;
                 }
@@ -412,7 +412,7 @@ namespace AutoclickerV2
                 GetWindowRect((System.IntPtr)Convert.ToInt32(Handle1), ref infoWinJump); // pegamos as informações da janela pelo ID da janela atual do mouse.
                 Class.getJumps.mopxJump = checked(mouseJump.X - infoWinJump.Left); //coletamos a posição em pixel da janela X do mouse sobre a janela atual
                 Class.getJumps.mopyJump = checked(mouseJump.Y - infoWinJump.Top); //coletamos a posição em pixel da janela Y do mouse sobre a janela atual
-                Class.getJumps.caption_windowJump = GetTitle((IntPtr)Convert.ToInt64(Hand1));
+                Class.getJumps.caption_windowJump = GetTitle(foregroundWindow);
                 Main.Add();
 
             }

@@ -35,7 +35,7 @@ namespace AutoclickerV2.Autoclicker
 
             // The stored mode is used as the dropdown index, so the item order must stay as 0
             // normal, 1 multiplier, 2 random, 3 random with multiplier.
-            cbIntervals.SelectedIndex = Convert.ToInt32(userSettings.getTypeInterval);
+            cbIntervals.SelectedIndex = userSettings.getTypeInterval;
 
             // Value throws if the number is outside the control's range: 1 to 50 for clicks, 1 to
             // 10000 for the other fields.
